@@ -14,7 +14,7 @@ internal sealed class _SmallBasicProgram
     _SmallBasicProgram.x = (Primitive) 98.0;
     SmallBasicEV3Extension.Motor.Move(_SmallBasicProgram.port_midc, -(Primitive) 30.0, (Primitive) 80.0, (Primitive) "False");
     // x becomes 458 (98 + 360), so this turn covers one full revolution plus the 98 degrees that
-    // line 23 undoes.
+    // the turn back undoes.
     _SmallBasicProgram.x += (Primitive) 360.0;
     SmallBasicEV3Extension.Motor.Move(_SmallBasicProgram.port_larc, -(Primitive) 40.0, _SmallBasicProgram.x, (Primitive) "True");
     _SmallBasicProgram.x = (Primitive) 98.0;
